@@ -24,12 +24,12 @@ public class VehicleList : MonoBehaviour {
 
     void Awake () {
 
-        playerCars = new GameObject[(System.Enum.GetValues(typeof(Vehicle_List))).Length];
+        playerCars = new GameObject[System.Enum.GetValues(typeof(Vehicle_List)).Length];
         
         for(int i = 0; i < playerCars.Length; i++) {
             // Slot i holds the prefab named by enum value i, since members count up from zero; a
             // missing prefab leaves null.
-            playerCars[i] = Resources.Load("PlayerVehicles/" + (System.Enum.GetName(typeof(Vehicle_List), i)), typeof(GameObject)) as GameObject;
+            playerCars[i] = Resources.Load("PlayerVehicles/" + System.Enum.GetName(typeof(Vehicle_List), i), typeof(GameObject)) as GameObject;
         }
             
 
